@@ -41,7 +41,7 @@ namespace GazePointer.Tests
             m_UiThread.Start();
 
             Until(() => (Form = Application.OpenForms.OfType<Form1>().FirstOrDefault()) != null, false);
-            Until(() => Program.m_GazeFlowWraper.m_GUI.m_screenWin != null && Form.Visible);
+            Until(() => Form.Visible);
         }
 
         public T On<T>(Func<T> Get)

@@ -10,7 +10,7 @@ namespace GazePointer.Tests
         [Fact]
         public void ShowsCameraInitializationUntilTheFirstResult_ThenTheCalibrationPrompt()
         {
-            using (App app = new App("1500,0,0.9,400,300,400,300,2"))
+            using (App app = new App("3000,0,0.9,400,300,400,300,2"))
             {
                 Assert.True(app.Shows("LabelInitialize"));
                 Assert.False(app.Shows("toolStripStartCalibration"));

@@ -22,6 +22,8 @@ namespace GazePointer.Tests
 
         static Dictionary<double, T> Record<T>(App app, Func<CGazeFlowResult, double> Key, Func<T> Read, int Count)
         {
+            // Form1 subscribes when shown, before it leaves camera initialization.
+            app.Until(() => !app.Find("LabelInitialize").Visible);
             Dictionary<double, T> Seen = new Dictionary<double, T>();
             int Results = 0;
             Program.m_GazeFlowWraper.OnNewResult += r => { lock (Seen) { Seen[Key(r)] = Read(); Results++; } };
