@@ -514,15 +514,15 @@ namespace GazePointer
             
 
             
-            // When timerSmoothOut is enabled, the timer drives ProcesMouse with interpolated
-            // results instead of this call.
-            if (!timerSmoothOut.Enabled)
-                ProcesMouse(m_CurResult);
-
             try
             {
                 if (this.IsDisposed)
                     return;
+
+                // When timerSmoothOut is enabled, the timer drives ProcesMouse with interpolated
+                // results instead of this call. It runs on the UI thread, as it sets a label.
+                if (!timerSmoothOut.Enabled)
+                    Invoke(new Action<CGazeFlowResult>(ProcesMouse), m_CurResult);
 
                 // Invoke throws if the handle is gone between the IsDisposed check and the call.
                 // The exception is dropped so closing the form does not fail the result callback.

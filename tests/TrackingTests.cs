@@ -1,6 +1,7 @@
 using GazeFlowWraper;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
@@ -38,7 +39,13 @@ namespace GazePointer.Tests
             using (App app = new App("0,0,0.9,400,300,400,300,2", "100,0,0.55,400,300,400,300,2", "200,0,0.45,400,300,400,300,2", "300,0,0.65,400,300,400,300,2", "400,0,0.75,400,300,400,300,2"))
             {
                 ToolStripItem Calibrate = app.Item("toolStrip", "toolStripCalibrate");
+                Thread Ui = app.On(() => Thread.CurrentThread);
+                List<bool> LabelSetOnUi = new List<bool>();
+                app.Do(() => app.Find("LabelConfidance").TextChanged += (s, a) => { lock (LabelSetOnUi) LabelSetOnUi.Add(Thread.CurrentThread == Ui); });
                 Dictionary<double, string> Text = Record(app, r => r.Confidance, () => Calibrate.Text, 12);
+
+                lock (LabelSetOnUi)
+                    Assert.Equal(new[] { true }, LabelSetOnUi.Distinct());
 
                 Assert.Equal("", Text[0.9]);
                 Assert.Equal("", Text[0.55]);
