@@ -195,6 +195,7 @@ namespace GazePointer
         private void button1_Click(object sender, EventArgs e)
         {
             Program.m_GazeFlowWraper.Start();
+            Program.m_GazeFlowWraper.OnNewResult -= this.OnResult;
             Program.m_GazeFlowWraper.OnNewResult += this.OnResult;
         }
         private void textBoxLog_TextChanged(object sender, EventArgs e)
@@ -579,11 +580,11 @@ namespace GazePointer
             Cursor.Show();
 
             Point newCursorLoc = new Point();
-            Point WinOff  = this.Location;
+            Point WinOff  = this.PointToScreen(Point.Empty);
 
-            // Places the cursor on the Yes button from the designer layout. Form location plus
-            // panel (105,240) plus button (248,48) plus half size (54,21), with 5 extra on Y,
-            // gives an offset of (407,314) from the form location.
+            // Places the cursor on the Yes button from the designer layout. The client area's
+            // screen origin plus panel (105,240) plus button (248,48) plus half size (54,21), with
+            // 5 extra on Y, gives an offset of (407,314) from that origin.
             newCursorLoc.X = WinOff.X + buttonSaveCalibration.Location.X + buttonSaveCalibration.Width / 2;
             newCursorLoc.Y = WinOff.Y + buttonSaveCalibration.Location.Y + buttonSaveCalibration.Height / 2 + 5;
 
@@ -794,6 +795,7 @@ namespace GazePointer
 
             g.FillRectangle(b, new Rectangle(0, 0, 200, 100));
 
+            b.Dispose();
             g.Dispose();
 
             ReleaseDC(IntPtr.Zero, desktopPtr);
@@ -869,6 +871,7 @@ namespace GazePointer
             if (m_ClickHelptWatch.ElapsedMilliseconds > 6000)
             {
                 panelHelp.Visible = false;
+                m_ClickHelptWatch.Reset();
 
             }
 
@@ -1353,6 +1356,7 @@ namespace GazePointer
                 float Plotsmally = SmallConfIconImg.Height / 2;
 
                 SmallConfIconGrap.FillEllipse(ConfidaneBrush, (PlotSmallx - PlotSmallR), (Plotsmally - PlotSmallR), (2 * PlotSmallR), (2 * PlotSmallR));
+                ConfidaneBrush.Dispose();
                 SmallConfIconGrap.DrawImage((Image)SmallConfIconImg, new Point(0, 0));
 
 
@@ -1571,7 +1575,7 @@ namespace GazePointer
 
            
             // The panel is shown only when the watch is not already running. HeadDebugTimer_Tick
-            // hides it after 6 s.
+            // hides it after 6 s and resets the watch.
             if (!m_ClickHelptWatch.IsRunning)
             {
                 m_ClickHelptWatch.Reset();
@@ -1648,6 +1652,7 @@ namespace GazePointer
             CGazeFlowResult NewRes = new CGazeFlowResult(); 
 
             NewRes.FixTime = m_CurResult.FixTime;
+            NewRes.Confidance = m_CurResult.Confidance;
 
             NewRes.GazeX = m_CurResult.GazeX * (float)SmoothFactor + m_PrevResult.GazeX * (float)(1.0 - SmoothFactor);
             NewRes.GazeY = m_CurResult.GazeY * (float)SmoothFactor + m_PrevResult.GazeY * (float)(1.0 - SmoothFactor);
