@@ -250,8 +250,8 @@ namespace GazePointer
  
 
                 // A user move is detected by comparing with the position stored at the end of the
-                // previous call (282). Because 282 runs after the gaze move at 276, the program's
-                // own cursor jump does not count as a user move.
+                // previous call. Because it is stored after the gaze move, the program's own cursor
+                // jump does not count as a user move.
                 if (CurCusorPos.X != m_LastCursorPos.X || Cursor.Position.Y != m_LastCursorPos.Y)
                 {
                     // start tracking cursor move
@@ -264,7 +264,7 @@ namespace GazePointer
                 }
 
                 // m_CursorWatch runs only while the user moved the cursor within the last 800 ms.
-                // It is stopped after that, and while it runs no gaze move is applied (256).
+                // It is stopped after that, and while it runs no gaze move is applied.
                 int WaitCursorTime = 800;
                 if (m_CursorWatch.ElapsedMilliseconds > WaitCursorTime)
                 {
@@ -343,7 +343,7 @@ namespace GazePointer
             }
 
 
-            // Read once so the state block and the early return at 374 agree within one call.
+            // Read once so the state block and the early return below agree within one call.
             bool bIsRunigScreenCalib = Program.m_GazeFlowWraper.m_GUI.m_screenWin.Visible;
 
             GUIState OldState = m_GUIState;
