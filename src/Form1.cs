@@ -220,7 +220,7 @@ namespace GazePointer
         /// </summary>
         private double PointDistans(Point a, Point b)
         {
-            return Math.Sqrt((double)((a.X - b.X) * (a.X - b.X) + (a.Y - b.Y) * (a.Y - b.Y)));
+            return Math.Sqrt((a.X - b.X) * (a.X - b.X) + (a.Y - b.Y) * (a.Y - b.Y));
         }
         
         bool m_bFristRestul = true;
@@ -721,8 +721,7 @@ namespace GazePointer
             }
             else
             {
-                bool Focuse = this.Focused;
-                if (Focuse)
+                if (this.Focused)
                 {
                     if (!this.Focused)
                         this.Focus();
@@ -1210,7 +1209,7 @@ namespace GazePointer
 
         private void button14_Click(object sender, EventArgs e)
         {
-            if (ActiveWindow != new IntPtr())
+            if (ActiveWindow != IntPtr.Zero)
             {
                 SetForegroundWindow(ActiveWindow);
             }
@@ -1250,8 +1249,8 @@ namespace GazePointer
             ImageAttributes imageAttributes = new ImageAttributes();
             imageAttributes.SetColorMatrix(colorMatrix);
 
-            Graphics.FromImage(BigConfIconImg).DrawImage((Image)ScaleConfimg, new Rectangle(0, 0, BigConfIconImg.Width, BigConfIconImg.Height), 0, 0, ScaleConfimg.Width, ScaleConfimg.Height, GraphicsUnit.Pixel, imageAttributes);
-            Graphics.FromImage(SmallConfIconImg).DrawImage((Image)ScaleConfimg, new Rectangle(0, 0, SmallConfIconImg.Width, SmallConfIconImg.Height));
+            Graphics.FromImage(BigConfIconImg).DrawImage(ScaleConfimg, new Rectangle(0, 0, BigConfIconImg.Width, BigConfIconImg.Height), 0, 0, ScaleConfimg.Width, ScaleConfimg.Height, GraphicsUnit.Pixel, imageAttributes);
+            Graphics.FromImage(SmallConfIconImg).DrawImage(ScaleConfimg, new Rectangle(0, 0, SmallConfIconImg.Width, SmallConfIconImg.Height));
 
             
             BigConfIconPlot = (Bitmap)BigConfIconImg.Clone();
@@ -1263,8 +1262,8 @@ namespace GazePointer
             SmallConfIconGrap = Graphics.FromImage(SmallConfIconPlot);
 
 
-            pictureBoxConficance.Image = (Image)BigConfIconPlot;
-            toolStripCalibrate.Image = (Image)BigConfIconPlot;
+            pictureBoxConficance.Image = BigConfIconPlot;
+            toolStripCalibrate.Image = BigConfIconPlot;
 
             BigConfIconGrap = Graphics.FromImage( toolStripCalibrate.Image);
 
@@ -1312,9 +1311,7 @@ namespace GazePointer
 
 
 
-                double APPA = ConficanInFuel;
-
-                double Hue = APPA;
+                double Hue = ConficanInFuel;
 
                 
 
@@ -1346,7 +1343,7 @@ namespace GazePointer
                 // The coloured disc has a radius of a quarter of the width. The base image is then
                 // drawn over it, so the base image's opaque pixels stay on top.
                 BigConfIconGrap.FillEllipse(ConfidaneBrush, (eyeCenterX - Rad), (eyeCenterY - Rad), (2 * Rad), (2 * Rad));
-                BigConfIconGrap.DrawImage((Image)BigConfIconImg, new Point(0, 0));
+                BigConfIconGrap.DrawImage(BigConfIconImg, new Point(0, 0));
 
                 toolStripCalibrate.Invalidate();
 
@@ -1357,7 +1354,7 @@ namespace GazePointer
 
                 SmallConfIconGrap.FillEllipse(ConfidaneBrush, (PlotSmallx - PlotSmallR), (Plotsmally - PlotSmallR), (2 * PlotSmallR), (2 * PlotSmallR));
                 ConfidaneBrush.Dispose();
-                SmallConfIconGrap.DrawImage((Image)SmallConfIconImg, new Point(0, 0));
+                SmallConfIconGrap.DrawImage(SmallConfIconImg, new Point(0, 0));
 
 
                 // GetHicon creates a new handle on every redraw. The previous Icon object is
